@@ -1,0 +1,3 @@
+namespace KoAla_Next_K
+{
+}

@@ -1,0 +1,42 @@
+using System;
+using System.Windows.Forms;
+using System.Text.Json;
+using System.Net.Http;
+
+namespace KoAla_Next_K
+{
+    public partial class Form1 : Form
+    {
+        /// <summary>
+        /// Async void, so a failure inside TrashJoan cannot be caught by whoever raised the click.
+        /// </summary>
+        private async void Editor_MouseClick(object sender, MouseEventArgs e)
+        {
+            if (editor != null)
+                editor.contentHTML = await editor.TrashJoan("#vackarea", e.X, e.Y);
+        }
+        public async void cssJs()
+        {
+            if (editor != null)
+                editor.contentHTML = await editor.TrashJoan("body", 2, 156);
+
+        }
+        public async void cssJsGuide()
+        {
+            if (editor != null)
+                editor.contentHTML = await editor.TrashJoan("body", 2, 283);
+
+        }
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+
+                // The editor is released only on explicit disposal, never from the finalizer path.
+                editor?.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+    }
+}
