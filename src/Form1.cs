@@ -7,6 +7,14 @@ namespace KoAla_Next_K
 {
     public partial class Form1 : Form
     {
+        private Editor editor = new Editor { Dock = DockStyle.Fill };
+
+        public Form1()
+        {
+            editor.MouseClick += Editor_MouseClick;
+            Controls.Add(editor);
+        }
+
         /// <summary>
         /// Async void, so a failure inside TrashJoan cannot be caught by whoever raised the click.
         /// </summary>
