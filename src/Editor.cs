@@ -10,7 +10,7 @@ namespace KoAla_Next_K
         /// <summary>
         /// Places the element that selector names at x, y.
         /// </summary>
-        public Task<string> TrashJoan(string selector, int x, int y)
+        public Task<string> PlaceElement(string selector, int x, int y)
         {
             return Task.FromResult(contentHTML + $"<style>{selector}{{position:absolute;left:{x}px;top:{y}px}}</style>");
         }

@@ -16,23 +16,23 @@ namespace KoAla_Next_K
         }
 
         /// <summary>
-        /// Async void, so a failure inside TrashJoan cannot be caught by whoever raised the click.
+        /// Async void, so a failure inside PlaceElement cannot be caught by whoever raised the click.
         /// </summary>
         private async void Editor_MouseClick(object sender, MouseEventArgs e)
         {
             if (editor != null)
-                editor.contentHTML = await editor.TrashJoan("#vackarea", e.X, e.Y);
+                editor.contentHTML = await editor.PlaceElement("#vackarea", e.X, e.Y);
         }
         public async void cssJs()
         {
             if (editor != null)
-                editor.contentHTML = await editor.TrashJoan("body", 2, 156);
+                editor.contentHTML = await editor.PlaceElement("body", 2, 156);
 
         }
         public async void cssJsGuide()
         {
             if (editor != null)
-                editor.contentHTML = await editor.TrashJoan("body", 2, 283);
+                editor.contentHTML = await editor.PlaceElement("body", 2, 283);
 
         }
         protected override void Dispose(bool disposing)
